@@ -1,0 +1,3 @@
+global using GalbeLor.RealTimeNotification.BaseModels.Response;
+global using GalbeLor.RealTimeNotification.BaseModels.Request;
+global using GalbeLor.RealTimeNotification.BaseModels.Enums;
